@@ -1,0 +1,6 @@
+namespace DeviceConnections.PushServer
+{
+    public class PushServer
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace DeviceConnections.SupremaServer
+{
+    public class SupremaServer
+    {
+    }
+}

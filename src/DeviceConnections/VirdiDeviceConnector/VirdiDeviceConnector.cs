@@ -1,0 +1,26 @@
+namespace DeviceConnections.VirdiDeviceConnector
+{
+    public class VirdiDeviceConnector : DeviceConnection
+    {
+        public int password;
+        public string ip;
+        public int port;
+        public bool enable;
+        public int machineNumber;
+        public VirdiServer.VirdiServer virdiServer;
+        public bool monitor;
+
+        //--------------------------------------------------
+        public VirdiDeviceConnector(string idDevice, string name, string location, int password, string ip, int port, bool enable, int machineNumber, VirdiServer.VirdiServer virdiServer, bool timeDevice, bool accessDevice, bool monitor, bool deleteMovimentsAfterImport, bool isIntegrated, bool needCardConversion, bool needSentTwoCards, int numberToAddTwoCards, bool useGroups, int addHoursInDaylightSavings, int deviceTimeZone, int valueAddInSummerTime, bool timeAndAccessMovementDefinedInDevice, bool exclusiveTaskDevice, int secondsToIgnoreMovementsFromIntegrationDevice, bool realTimeMovs)
+            : base(idDevice, name, location, timeDevice, accessDevice, deleteMovimentsAfterImport, isIntegrated, needCardConversion, needSentTwoCards, numberToAddTwoCards, useGroups, addHoursInDaylightSavings, deviceTimeZone, valueAddInSummerTime, timeAndAccessMovementDefinedInDevice, exclusiveTaskDevice, secondsToIgnoreMovementsFromIntegrationDevice, realTimeMovs)
+        {
+            this.password = password;
+            this.ip = ip;
+            this.port = port;
+            this.enable = enable;
+            this.machineNumber = machineNumber;
+            this.virdiServer = virdiServer;
+            this.monitor = monitor;
+        }
+    }
+}

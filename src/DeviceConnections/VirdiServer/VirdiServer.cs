@@ -1,0 +1,6 @@
+namespace DeviceConnections.VirdiServer
+{
+    public class VirdiServer
+    {
+    }
+}
